@@ -1,0 +1,6 @@
+namespace RCL
+{
+    public class RLicense
+    {
+    }
+}
