@@ -13,7 +13,7 @@ namespace RCL
         int port = 8080;
         TcpClient client = new TcpClient();
         private NetworkStream netStream;
-        int key_size = 128;
+        int key_size = 384;
 
         #endregion
 
@@ -104,7 +104,7 @@ namespace RCL
         {
             try
             {
-                Microsoft.Win32.RegistryKey OurKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(path, false);
+                Microsoft.Win32.RegistryKey OurKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(path, true);
                 if (OurKey == null)
                     OurKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(path);
                 OurKey.SetValue(r_hash, hash);
