@@ -144,7 +144,7 @@ namespace RensaVio.Alarm
         {
             DateTime time = DateTime.Now;
 
-            int dayOfWeek = (int)time.DayOfWeek;
+            int dayOfWeek = time.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)time.DayOfWeek;
 
             foreach (AlarmData alarm in Alarms)
             {

@@ -419,8 +419,8 @@ namespace RensaVio.Controls
             {
                 try
                 {
-                    data.AddRange(Expand(newdata.ToArray()));
-                    data.Sort();
+                    // _add merges a padding day with the loaded entry of the same day.
+                    foreach (ChartData cd in Expand(newdata.ToArray())) _add(cd);
                     // Sorting and then dropping all but the last five keeps the latest days. For
                     // example, 3 loaded entries plus 5 padding entries make 8, and removing the
                     // first 3 leaves 5. The padding keeps the count passed here from going
