@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using RensaVio.Controls;
+using RensaVio.Utils;
 using RensaVio.Videos;
 using Xunit;
 
@@ -43,7 +44,7 @@ namespace RensaVio.Tests
             };
             var nap = new NewAlarmPanel();
             VideoLoader.Videos = old;
-            var thumbs = All(nap).OfType<VideoThumb>().ToList();
+            var thumbs = WorkerWithControls.GetAllControls(nap, true).OfType<VideoThumb>().ToList();
             Assert.Equal(3, thumbs.Count);
 
             // A click is a press and release inside the thumb.
@@ -52,11 +53,6 @@ namespace RensaVio.Tests
 
             Assert.Equal(new[] { false, true, false }, thumbs.Select(t => t.Checked));
             Assert.Equal("b", nap.GetAlarm().VideoData.Key);
-        }
-
-        static IEnumerable<Control> All(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
         }
     }
 }
