@@ -41,6 +41,7 @@ namespace RensaVio.Forms
 		{
 			if (disposing && (components != null))
 			{
+				TrayMenu.Visible = false;
 				components.Dispose();
 			}
 			base.Dispose(disposing);
