@@ -48,13 +48,16 @@ namespace RensaVio.Tests
             minutes.Stop();
 
             var seconds = new BAlarm(false) { Interval = 1 };
-            bool fired = false;
-            seconds.AlarmActivated += (s, e) => fired = true;
+            int fired = 0;
+            seconds.AlarmActivated += (s, e) => fired++;
             seconds.Start();
             Assert.True(seconds.IsActive);
             Pump(2000);
-            Assert.True(fired);
+            Assert.Equal(1, fired);
             Assert.False(seconds.IsActive);
+            // Reading the time left of a finished alarm raises nothing more.
+            Assert.True(seconds.RemainingTime.TotalMilliseconds < 0);
+            Assert.Equal(1, fired);
         }
 
         [Fact]

@@ -239,10 +239,14 @@ namespace RensaVio.Tests
                 c.LoadData();
                 c.AddNew();
                 c.AddNew();
+                // A break counted off the UI thread is saved once it is added.
+                c.CreateControl();
+                System.Threading.Tasks.Task.Run(() => c.AddNew()).Wait();
+                Pump();
                 using (var again = new Chart())
                 {
                     Assert.Equal(5, again.data.Select(d => d.Date.Date).Distinct().Count());
-                    Assert.Equal(2, again.data.Last().Count);
+                    Assert.Equal(3, again.data.Last().Count);
                     Assert.Equal(DateTime.Today, again.data.Last().Date.Date);
                 }
             }
@@ -325,6 +329,9 @@ namespace RensaVio.Tests
                 Call(ap, "bUp_MouseUp", null, Inside);
                 Assert.Equal(new object[] { "PM", 0 }, new object[] { ap.Caption, ap.Index });
                 ap.Caption = "AMX";
+                Assert.Equal("PM", ap.Caption);
+                // The text check leaves an index entry as it is.
+                Call(ap, "tbMin_TextChanged", null, EventArgs.Empty);
                 Assert.Equal("PM", ap.Caption);
             }
         }

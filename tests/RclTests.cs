@@ -47,6 +47,11 @@ namespace RensaVio.Tests
             byte[] cipher = pub.Encrypt("licence text", false);
             Assert.Equal("licence text", Encoding.UTF8.GetString(priv.Decrypt(cipher, false)));
             Assert.Null(pub.Decrypt(cipher, false));
+
+            // Ciphertext held as a string decrypts back too.
+            string text = pub.EncryptUTF8("licence text", false);
+            Assert.Equal("licence text", priv.DecryptUTF8(text, false));
+            Assert.Equal("licence text", Encoding.UTF8.GetString(priv.Decrypt(text, false)));
         }
 
         [Fact]

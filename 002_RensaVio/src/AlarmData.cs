@@ -84,7 +84,7 @@ namespace RensaVio
                     serializer.Serialize(stream, data);
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { Notifier.DebugError(ex); }
         }
         /// <summary>
         /// Returns null when the file cannot be opened or parsed.

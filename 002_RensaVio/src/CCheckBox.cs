@@ -333,7 +333,9 @@ namespace RensaVio
             e.Graphics.SmoothingMode = this._smoothingMode;
             e.Graphics.TextRenderingHint = this._textRenderingHint;
 
-            Rectangle rada = new Rectangle(0, 0, paintImage.Width, paintImage.Height);
+            // With no image for the current mode the image area is empty and the caption still drawn.
+            Size imageSize = paintImage != null ? paintImage.Size : Size.Empty;
+            Rectangle rada = new Rectangle(0, 0, imageSize.Width, imageSize.Height);
             SizeF textSize = e.Graphics.MeasureString(this.caption, this.Font);
             // This is the default layout, also used for alignments not handled below: image at the
             // top-left and caption starting right after it. The cast truncates before the integer
@@ -342,12 +344,12 @@ namespace RensaVio
             switch (this.checkBoxAlignment)
             {
                 case ContentAlignment.TopLeft:
-                    rada = new Rectangle(0, 0, this.paintImage.Width, this.paintImage.Height);
+                    rada = new Rectangle(0, 0, imageSize.Width, imageSize.Height);
                     pntset = new PointF(rada.Width, (int)(this.ClientRectangle.Height - textSize.Height) / 2 + this.textOffsetY);
                     break;
                 case ContentAlignment.MiddleLeft:
-                    rada = new Rectangle(0, (this.ClientRectangle.Height - this.paintImage.Height) / 2,
-                                                    this.paintImage.Width, this.paintImage.Height);
+                    rada = new Rectangle(0, (this.ClientRectangle.Height - imageSize.Height) / 2,
+                                                    imageSize.Width, imageSize.Height);
                     pntset = new PointF(rada.Width, (int)(this.ClientRectangle.Height - textSize.Height) / 2 + this.textOffsetY);
                     break;
                 case ContentAlignment.MiddleRight:
@@ -355,16 +357,16 @@ namespace RensaVio
                         Rectangle mclnyT = this.ClientRectangle;
                         // The image sits one pixel in from the right edge, so width 100 and a
                         // 16-pixel image give x = 83. The caption starts at x = 0.
-                        rada = new Rectangle(mclnyT.Width - this.paintImage.Width - 1, (this.ClientRectangle.Height - this.paintImage.Height) / 2,
-                                                        this.paintImage.Width, this.paintImage.Height);
+                        rada = new Rectangle(mclnyT.Width - imageSize.Width - 1, (this.ClientRectangle.Height - imageSize.Height) / 2,
+                                                        imageSize.Width, imageSize.Height);
                         pntset = new PointF(0, (int)(this.ClientRectangle.Height - textSize.Height) / 2 + this.textOffsetY);
                         break;
                     }
                 case ContentAlignment.TopRight:
                     {
                         Rectangle mclnyT = this.ClientRectangle;
-                        rada = new Rectangle(mclnyT.Width - this.paintImage.Width - 1, 0,
-                                                        this.paintImage.Width, this.paintImage.Height);
+                        rada = new Rectangle(mclnyT.Width - imageSize.Width - 1, 0,
+                                                        imageSize.Width, imageSize.Height);
                         pntset = new PointF(0, (int)(this.ClientRectangle.Height - textSize.Height) / 2 + this.textOffsetY);
                         break;
                     }
@@ -373,8 +375,8 @@ namespace RensaVio
                 case ContentAlignment.MiddleCenter:
                     {
                         Rectangle mclnyT = this.ClientRectangle;
-                        rada = new Rectangle((mclnyT.Width - this.paintImage.Width) / 2, (this.ClientRectangle.Height - this.paintImage.Height) / 2,
-                                                        this.paintImage.Width, this.paintImage.Height);
+                        rada = new Rectangle((mclnyT.Width - imageSize.Width) / 2, (this.ClientRectangle.Height - imageSize.Height) / 2,
+                                                        imageSize.Width, imageSize.Height);
                         break;
                     }
             }
@@ -385,12 +387,14 @@ namespace RensaVio
             }
             else
             {
-                e.Graphics.FillRectangle(new SolidBrush(Color.Transparent), rada);
+                using (SolidBrush backBrush = new SolidBrush(Color.Transparent))
+                    e.Graphics.FillRectangle(backBrush, rada);
             }
 
-            e.Graphics.DrawString(this.caption,
+            using (SolidBrush textBrush = new SolidBrush(this.ForeColor))
+                e.Graphics.DrawString(this.caption,
                                  this.Font,
-                                 new SolidBrush(this.ForeColor),
+                                 textBrush,
                                  pntset);
 
             if (this.showFocusRect)
@@ -401,8 +405,9 @@ namespace RensaVio
                     // DrawRectangle covers Width + 1 pixels.
                     Rectangle Rect = this.ClientRectangle;
                     Rect.Inflate(-1, -1);
-                    e.Graphics.DrawRectangle(
-                                            new Pen(this.FocusBorderColor, 1),
+                    using (Pen focusPen = new Pen(this.FocusBorderColor, 1))
+                        e.Graphics.DrawRectangle(
+                                            focusPen,
                                             Rect
                     );
                 }
@@ -425,7 +430,8 @@ namespace RensaVio
 
                 if (!string.IsNullOrEmpty(this.caption))
                 {
-                    textSize = this.CreateGraphics().MeasureString(this.caption, this.Font);
+                    using (Graphics g = this.CreateGraphics())
+                        textSize = g.MeasureString(this.caption, this.Font);
                 }
 
                 Size TxtSize = textSize.ToSize();
@@ -548,9 +554,10 @@ namespace RensaVio
                     {
                         return;
                     }
-                    this.ResetAnother();
                 }
                 this._Click();
+                // Runs once this box is Checked, which is when ResetAnother acts.
+                this.ResetAnother();
             }
             base.OnMouseUp(e);
         }

@@ -129,7 +129,7 @@ namespace RensaVio
             {
                 changeValues = value;
                 // Reassigning Index applies the new list at once and wraps index if it now falls
-                // one step outside.
+                // outside.
                 Index = Index;
             }
         }
@@ -185,9 +185,9 @@ namespace RensaVio
         {
             if (UseIndex)
             {
-                // Wraps only one step past either end, which matches the ±1 steps from Change.
+                // Below the start wraps to the last entry, and past the end to the first.
                 if (index < 0) index = ChangeValues.Length - 1;
-                if (index == ChangeValues.Length) index = 0;
+                if (index >= ChangeValues.Length) index = 0;
                 tbMin.Text = ChangeValues[index];
             }
         }
@@ -223,8 +223,12 @@ namespace RensaVio
 
         private void tbMin_TextChanged(object sender, EventArgs e)
         {
-            // Any text over two characters or not an int becomes "1". Setting Text here raises
+            // In index mode the text is a ChangeValues entry and is left as it is. Otherwise any
+            // text over two characters or not an int becomes "1". Setting Text here raises
             // TextChanged again, but "1" passes both checks, so it stops after one pass.
+            if (UseIndex)
+                return;
+
             if (tbMin.Text.Length > 2)
             {
                 tbMin.Text = "1";

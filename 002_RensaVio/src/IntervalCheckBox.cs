@@ -105,8 +105,7 @@ namespace RensaVio
             set
             {
                 CheckBox.Checked = value;
-                // Siblings are cleared here only in radio mode. XCheckedChanged clears them
-                // whatever RadioBtn is.
+                // Siblings are cleared only in radio mode, here and in XCheckedChanged.
                 if (RadioBtn)
                 {
                     ResetAnother2();
@@ -280,7 +279,7 @@ namespace RensaVio
         private void _MouseUp(object sender, MouseEventArgs e)
         {
             mouseClicked = false;
-            if (this.ClientRectangle.Contains(e.Location))
+            if (this.ClientRectangle.Contains(e.X + CheckBox.Left, e.Y + CheckBox.Top))
             {
                 Mode = _Mode.Over;
             }
@@ -303,14 +302,15 @@ namespace RensaVio
 
         private void _MouseMove(object sender, MouseEventArgs e)
         {
-            // The event arguments keep the inner box's coordinates, yet OnMouseMove tests them
-            // against this control's client area.
-            this.OnMouseMove(e);
+            // The inner box's coordinates are moved into this control's, which OnMouseMove tests
+            // against its client area.
+            this.OnMouseMove(new MouseEventArgs(e.Button, e.Clicks, e.X + CheckBox.Left, e.Y + CheckBox.Top, e.Delta));
         }
 
         private void XCheckedChanged(object sender, EventArgs e)
         {
-            ResetAnother2();
+            if (RadioBtn)
+                ResetAnother2();
             OnCheckedChanged(new EventArgs());
         }
 
@@ -412,20 +412,20 @@ namespace RensaVio
             {
                 switch (Mode)
                 {
-                    // Only Normal and Over choose an image. In Clicked mode paintImage keeps
-                    // whatever the previous paint assigned.
                     case _Mode.Normal:
                         setColors(_imageNormal);
                         break;
                     case _Mode.Over:
                         setColors(_imageOver);
                         break;
+                    case _Mode.Clicked:
+                        setColors(_imageClicked);
+                        break;
                 }
             }
             else
             {
-                // A disabled control is drawn with the normal image.
-                setColors(_imageNormal);
+                setColors(_imageDisabled);
             }
 
         }
@@ -452,7 +452,8 @@ namespace RensaVio
             }
             else
             {
-                e.Graphics.FillRectangle(new SolidBrush(Color.Transparent), ClientRectangle);
+                using (SolidBrush backBrush = new SolidBrush(Color.Transparent))
+                    e.Graphics.FillRectangle(backBrush, ClientRectangle);
             }
 
             SizeF sz;
@@ -460,20 +461,22 @@ namespace RensaVio
             // The caption starts 15 px right of the inner box. With the designer layout (x 15,
             // width 26) that is x = 56. It is centred vertically and then pushed down by offsetY.
             // For example, height 58 and text height 20 give 19 + 4 = 23.
-            e.Graphics.DrawString(text, Font, new SolidBrush(ForeColor), new Point(
+            SolidBrush textBrush = new SolidBrush(ForeColor);
+            e.Graphics.DrawString(text, Font, textBrush, new Point(
                     CheckBox.Right + 15, (ClientRectangle.Height - (int)sz.Height) / 2 + offsetY));
 
-            if (font2 == null)
+            Font captionFont2 = font2;
+            if (captionFont2 == null)
             {
-                // The fallback font is stored in font2. After the first paint, a later change to
-                // Font no longer reaches the second caption unless Font2 is set again.
-                font2 = Font;
+                // Without Font2 the second caption follows the control's Font.
+                captionFont2 = Font;
             }
-            SizeF sz2 = e.Graphics.MeasureString(text2, Font2);
+            SizeF sz2 = e.Graphics.MeasureString(text2, captionFont2);
             // The second caption starts right after the first caption's measured width. Its
             // vertical shift offsetY2 is fixed at 3 and has no property.
-            e.Graphics.DrawString(text2, Font2, new SolidBrush(ForeColor), new Point(
+            e.Graphics.DrawString(text2, captionFont2, textBrush, new Point(
                    CheckBox.Right + 15 + (int)sz.Width, (ClientRectangle.Height - (int)sz2.Height) / 2 + offsetY2));
+            textBrush.Dispose();
 
 
             ResumeLayout();
@@ -609,9 +612,10 @@ namespace RensaVio
         {
             base.OnKeyDown(e);
 
+            // The key shows the pressed look; its release clicks, through OnKeyUp.
             if (e.KeyData == Keys.Space || e.KeyData == Keys.Return)
             {
-                _Click();
+                Mode = _Mode.Clicked;
             }
         }
 

@@ -102,8 +102,7 @@ namespace RensaVio
         }
 
         /// <summary>
-        /// A null alarm leaves the controls as they are. SetDays only ever ticks boxes and never
-        /// clears one.
+        /// A null alarm leaves the controls as they are. SetDays ticks exactly the alarm's days.
         /// </summary>
         public void Add(AlarmData aci)
         {
@@ -122,6 +121,9 @@ namespace RensaVio
             if (alarm == null)
                 return;
 
+            // Days ticked for an earlier alarm are cleared first.
+            foreach (CCheckBox c in cdays)
+                c.Checked = false;
             if ((alarm.Days & DaysOfWeek.Monday) == DaysOfWeek.Monday)
                 cbMonday.Checked = true;
             if ((alarm.Days & DaysOfWeek.Tuesday) == DaysOfWeek.Tuesday)

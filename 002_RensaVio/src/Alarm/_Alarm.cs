@@ -25,9 +25,9 @@ namespace RensaVio.Alarm
                 {
                 }
 
-                // Reading this after the end time has passed stops the alarm and raises
-                // AlarmActivated as a side effect.
-                if (remainingTime.Minutes < 0 || remainingTime.Seconds < 0)
+                // Reading this after the end time of a running alarm has passed stops the alarm and
+                // raises AlarmActivated as a side effect.
+                if (IsActive && remainingTime.TotalMilliseconds < 0)
                 {
                     OnAlarmActivated(new EventArgs());
                 }
@@ -83,7 +83,7 @@ namespace RensaVio.Alarm
                 }
 
 
-                if (rt.Minutes < 0 || rt.Seconds < 0)
+                if (rt.TotalMilliseconds < 0)
                 {
                     return new Remaining(0, rt);
                 }

@@ -278,6 +278,13 @@ namespace RensaVio.Controls
 
         public void AddNew()
         {
+            // Off the UI thread the whole call is queued there, so the save follows the add and
+            // data is only touched on the UI thread.
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new MethodInvoker(AddNew));
+                return;
+            }
             // Each event counts as 1 for the current day, and _add merges it into that day's entry
             // if one exists.
             Add(new ChartData(DateTime.Now, 1));
@@ -422,7 +429,7 @@ namespace RensaVio.Controls
                     // _add merges a padding day with the loaded entry of the same day.
                     foreach (ChartData cd in Expand(newdata.ToArray())) _add(cd);
                     // Sorting and then dropping all but the last five keeps the latest days. For
-                    // example, 3 loaded entries plus 5 padding entries make 8, and removing the
+                    // example, 3 older loaded entries plus 5 padding entries make 8, and removing the
                     // first 3 leaves 5. The padding keeps the count passed here from going
                     // negative.
                     data.RemoveRange(0, data.Count - 5);
@@ -473,7 +480,8 @@ namespace RensaVio.Controls
 
 
             var rect = new Rectangle(new Point(off_l + 15, this.ClientRectangle.Height - off_b - fheight2 + 2), new Size(315, 21));
-            e.Graphics.FillRectangle(new SolidBrush(DateColor), rect);
+            using (SolidBrush dateBrush = new SolidBrush(DateColor))
+                e.Graphics.FillRectangle(dateBrush, rect);
 
             try
             {
@@ -535,7 +543,8 @@ namespace RensaVio.Controls
                     {
                         var sT1 = e.Graphics.MeasureString(t1, this.Font_BarText);
 
-                        e.Graphics.DrawString(t1, this.Font_BarText, new SolidBrush(Font_BarTextColor), new Point(current + (int) ((col - sT1.Width) / 2f), this.ClientRectangle.Height - off_b - h - fheight - fheight2));
+                        using (SolidBrush barTextBrush = new SolidBrush(Font_BarTextColor))
+                            e.Graphics.DrawString(t1, this.Font_BarText, barTextBrush, new Point(current + (int) ((col - sT1.Width) / 2f), this.ClientRectangle.Height - off_b - h - fheight - fheight2));
                     }
 
                     #endregion
@@ -545,7 +554,8 @@ namespace RensaVio.Controls
                     if (!string.IsNullOrEmpty(t2))
                     {
                         var sT2 = e.Graphics.MeasureString(t2, this.Font);
-                        e.Graphics.DrawString(t2, this.Font, new SolidBrush(this.ForeColor), new Point(current + (int) ((col - sT2.Width) / 2f), this.ClientRectangle.Height - fheight2));
+                        using (SolidBrush dateTextBrush = new SolidBrush(this.ForeColor))
+                            e.Graphics.DrawString(t2, this.Font, dateTextBrush, new Point(current + (int) ((col - sT2.Width) / 2f), this.ClientRectangle.Height - fheight2));
                     }
                     #endregion
 
@@ -553,15 +563,19 @@ namespace RensaVio.Controls
                     // The shadow is filled first, shifted by offShadow, so the bar drawn next
                     // covers all of it except its right and lower edges.
                     Rectangle r1 = new Rectangle(new Point(current + offShadow.X, this.ClientRectangle.Height - off_b2 - fheight2 - h + offShadow.Y), new Size(col, h));
-                    e.Graphics.FillRectangle(new SolidBrush(BarShadowColor), r1);
+                    using (SolidBrush shadowBrush = new SolidBrush(BarShadowColor))
+                        e.Graphics.FillRectangle(shadowBrush, r1);
 
                     Rectangle r2 = new Rectangle(new Point(current, this.ClientRectangle.Height - off_b2 - fheight2 - h + 1), new Size(col, h));
-                    e.Graphics.FillRectangle(new SolidBrush(BarColor), r2);
+                    using (SolidBrush barBrush = new SolidBrush(BarColor))
+                        e.Graphics.FillRectangle(barBrush, r2);
                     #endregion
 
                     #region Lines
-                    e.Graphics.DrawLine(new Pen(AxisColor, AxisWidth), new Point(off_l2, off_t), new Point(off_l2, this.ClientRectangle.Height - off_b2 - fheight2));
-                    e.Graphics.DrawLine(new Pen(AxisColor, AxisWidth), new Point(off_l2, this.ClientRectangle.Height - off_b2 + 1 - fheight2), new Point(this.ClientRectangle.Width - off_r, this.ClientRectangle.Height - off_b2 + 1 - fheight2));
+                    Pen axisPen = new Pen(AxisColor, AxisWidth);
+                    e.Graphics.DrawLine(axisPen, new Point(off_l2, off_t), new Point(off_l2, this.ClientRectangle.Height - off_b2 - fheight2));
+                    e.Graphics.DrawLine(axisPen, new Point(off_l2, this.ClientRectangle.Height - off_b2 + 1 - fheight2), new Point(this.ClientRectangle.Width - off_r, this.ClientRectangle.Height - off_b2 + 1 - fheight2));
+                    axisPen.Dispose();
 
                     #endregion
 

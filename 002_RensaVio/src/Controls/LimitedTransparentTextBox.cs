@@ -122,7 +122,9 @@ namespace RensaVio.Controls
                         long.TryParse(Text, out num2);
                         if (num2 < MinNumber)
                         {
+                            // The inner call has checked the raised text and moved focus on.
                             Text = MinNumber.ToString();
+                            return;
                         }
                     }
 
@@ -136,7 +138,9 @@ namespace RensaVio.Controls
                         }
                         else if (Text.Length == 1)
                         {
+                            // The inner call has checked the padded text and moved focus on.
                             Text = "0" + Text;
+                            return;
                         }
                     }
 
@@ -192,7 +196,6 @@ namespace RensaVio.Controls
                     int selectionStart = SelectionStart;
                     string str = Text.Substring(selectionStart + SelectionLength);
                     string front = Text.Substring(0, selectionStart);
-                    Text = Text.Substring(0, selectionStart);
                     string text = front + ((string)Clipboard.GetData("Text")).Replace("\"", "") + str;
                     Text = text;
                     SelectionStart = Text.Length - str.Length;
@@ -238,6 +241,9 @@ namespace RensaVio.Controls
                         if (flag4)
                         {
                             donotadd = true;
+                            // Setting Text moves the caret to the start, so it is put back after
+                            // the typed character.
+                            int caret = SelectionStart;
                             bool flag5 = SelectionStart == 0;
                             if (flag5)
                             {
@@ -249,7 +255,7 @@ namespace RensaVio.Controls
                                     Text.Substring(SelectionStart + 1);
                             }
 
-                            SelectionStart++;
+                            SelectionStart = caret + 1;
                             e.Handled = true;
                             base.OnKeyPress(e);
                         }
@@ -261,6 +267,7 @@ namespace RensaVio.Controls
                     }
                     else
                     {
+                        int caret = SelectionStart;
                         bool flag6 = SelectionStart == 0;
                         if (flag6)
                         {
@@ -272,7 +279,7 @@ namespace RensaVio.Controls
                                 Text.Substring(SelectionStart + SelectionLength);
                         }
 
-                        SelectionStart++;
+                        SelectionStart = caret + 1;
                         e.Handled = true;
                         base.OnKeyPress(e);
                     }

@@ -184,17 +184,18 @@ namespace RensaVio.Controls
               (int)((this.ClientRectangle.Height - size.Height) / 2));
 
           // Centred axes are recomputed on every paint and ignore the hover and press offset.
+          SolidBrush textBrush = new SolidBrush(ForeColor);
           if (HorizontalCentered)
           {
             if (VerticalCentered)
             {
-              e.Graphics.DrawString(Text, Font1, new SolidBrush(ForeColor),
+              e.Graphics.DrawString(Text, Font1, textBrush,
                 new Point((int)((this.ClientRectangle.Width - size.Width) / 2),
                   (int)((this.ClientRectangle.Height - size.Height) / 2)));
             }
             else
             {
-              e.Graphics.DrawString(Text, Font1, new SolidBrush(ForeColor),
+              e.Graphics.DrawString(Text, Font1, textBrush,
                 new Point((int)((this.ClientRectangle.Width - size.Width) / 2),
                   TextPosition.Value.Y + offset.Y));
             }
@@ -203,16 +204,17 @@ namespace RensaVio.Controls
           {
             if (VerticalCentered)
             {
-              e.Graphics.DrawString(Text, Font1, new SolidBrush(ForeColor),
+              e.Graphics.DrawString(Text, Font1, textBrush,
                 new Point(TextPosition.Value.X + offset.X,
                   (int)((this.ClientRectangle.Height - size.Height) / 2)));
             }
             else
             {
-              e.Graphics.DrawString(Text, Font1, new SolidBrush(ForeColor),
+              e.Graphics.DrawString(Text, Font1, textBrush,
                 new Point(TextPosition.Value.X + offset.X, TextPosition.Value.Y + offset.Y));
             }
           }
+          textBrush.Dispose();
         }
       }
       catch (Exception)

@@ -577,7 +577,8 @@ namespace RensaVio.Controls
         {
             SetColors();
 
-            e.Graphics.FillRectangle(new SolidBrush(Color.Transparent), Bounds);
+            using (SolidBrush clearBrush = new SolidBrush(Color.Transparent))
+                e.Graphics.FillRectangle(clearBrush, Bounds);
 
             if (!doNotUseBackColors)
             {
@@ -608,12 +609,15 @@ namespace RensaVio.Controls
                     LinearGradientBrush back = new LinearGradientBrush(rect, paintBackColor, SpecialDraw.Blend(paintBackColor, paintBackColor, 10), LinearGradientMode.Vertical);
                     back.InterpolationColors = blend;
                     
-                    SpecialDraw.DrawRoundedRectangle(e.Graphics, ClientRectangle, CornerRadius, new Pen(paintBorderBrush, BorderWidth), back, RoundedCorners, Borders);
+                    using (Pen borderPen = new Pen(paintBorderBrush, BorderWidth))
+                        SpecialDraw.DrawRoundedRectangle(e.Graphics, ClientRectangle, CornerRadius, borderPen, back, RoundedCorners, Borders);
                     
                     back.Dispose();
                 }
                 else
-                    SpecialDraw.DrawRoundedRectangle(e.Graphics, ClientRectangle, CornerRadius, new Pen(paintBorderBrush, BorderWidth), new SolidBrush(paintBackColor), RoundedCorners, Borders);
+                    using (Pen borderPen = new Pen(paintBorderBrush, BorderWidth))
+                    using (SolidBrush backBrush = new SolidBrush(paintBackColor))
+                        SpecialDraw.DrawRoundedRectangle(e.Graphics, ClientRectangle, CornerRadius, borderPen, backBrush, RoundedCorners, Borders);
                 #endregion
 
             }
@@ -674,7 +678,8 @@ namespace RensaVio.Controls
                         break;
                 }
 
-                e.Graphics.DrawString(paintText, paintFont, new SolidBrush(paintFontColor), point_text);
+                using (SolidBrush textBrush = new SolidBrush(paintFontColor))
+                    e.Graphics.DrawString(paintText, paintFont, textBrush, point_text);
             }
             #endregion
         }

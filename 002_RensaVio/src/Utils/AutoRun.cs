@@ -47,8 +47,8 @@ namespace RensaVio.Utils
                 return;
             }
 
-            RegistryKey rk = OpenOrCreateProductRegistryKey();
-            Clear(rk, subKey);
+            using (RegistryKey rk = OpenOrCreateProductRegistryKey())
+                Clear(rk, subKey);
         }
 
         /// <summary>
@@ -57,7 +57,8 @@ namespace RensaVio.Utils
         /// </summary>
         public static void Write(string subKey, string name, string value)
         {
-            Write(OpenOrCreateProductRegistryKey(), subKey, name, value);
+            using (RegistryKey pk = OpenOrCreateProductRegistryKey())
+                Write(pk, subKey, name, value);
         }
 
         public static void Write(RegistryKey key, string subKey, string name, string value)
@@ -80,7 +81,8 @@ namespace RensaVio.Utils
 
         public static void Write(string subKey, Dictionary<string, string> values)
         {
-            Write(OpenOrCreateProductRegistryKey(), subKey, values);
+            using (RegistryKey pk = OpenOrCreateProductRegistryKey())
+                Write(pk, subKey, values);
         }
 
         public static void Write(RegistryKey key, string subKey, Dictionary<string, string> values)
@@ -120,7 +122,8 @@ namespace RensaVio.Utils
                 {
                     // Reached on first run: the product key is created under HKCU\SOFTWARE with
                     // write access to the whole subtree.
-                    pk = Registry.CurrentUser.OpenSubKey("SOFTWARE\\", true).CreateSubKey(Application.ProductName, RegistryKeyPermissionCheck.ReadWriteSubTree);
+                    using (RegistryKey software = Registry.CurrentUser.OpenSubKey("SOFTWARE\\", true))
+                        pk = software.CreateSubKey(Application.ProductName, RegistryKeyPermissionCheck.ReadWriteSubTree);
                 }
 
                 return pk;
@@ -320,6 +323,7 @@ namespace RensaVio.Utils
                         // not an error.
                         rk.DeleteValue(programName, false);
                     }
+                    rk.Close();
                 }
             }
             catch (Exception ex)
@@ -372,6 +376,7 @@ namespace RensaVio.Utils
                     {
                         path = Path.GetDirectoryName(path);
                     }
+                    k.Close();
                 }
 
                 if (!string.IsNullOrEmpty(path))
@@ -420,6 +425,11 @@ namespace RensaVio.Utils
                         try
                         {
                             string ss = rk.GetValue(key).ToString();
+                            // A quoted path may be followed by arguments; the file is the quoted part.
+                            if (ss.StartsWith("\"") && ss.IndexOf('"', 1) > 0)
+                            {
+                                ss = ss.Substring(1, ss.IndexOf('"', 1) - 1);
+                            }
                             bool fileExisting = true;
                             if (string.IsNullOrEmpty(ss))
                             {
@@ -452,6 +462,7 @@ namespace RensaVio.Utils
                                 {
                                     rk2.DeleteValue(key);
                                     rk2.SetValue(key, Application.ExecutablePath);
+                                    rk2.Close();
                                 }
                             }
                         }
@@ -460,9 +471,11 @@ namespace RensaVio.Utils
                             Notifier.DebugError(ex2);
                         }
 
+                        rk.Close();
                         return true;
                     }
                 }
+                rk.Close();
             }
             catch (Exception ex)
             {

@@ -29,7 +29,8 @@ namespace RensaVio.Utils
                 return false;
             }
 
-            if (m.Msg == 0x202 ||
+            if (m.Msg == 0x201 ||
+                m.Msg == 0x202 ||
                 m.Msg == 0x204 ||
                 m.Msg == 0x205 ||
                 m.Msg == 0x203)

@@ -51,9 +51,8 @@ namespace RensaVio.Utils
                         pfc = new PrivateFontCollection();
                        
                     }
+                    // The collection keeps reading the font from cp, so that memory is never freed.
                     pfc.AddMemoryFont(cp, rgbyt.Length);
-
-                    Marshal.FreeCoTaskMem(cp);
                 }
                 catch (Exception)
                 {
@@ -87,6 +86,7 @@ namespace RensaVio.Utils
                     {
                         if (ff.Name.ToLower() == name.ToLower())
                         {
+                            rfont.Dispose();
                             return new Font(ff, size, style, unit);
                         }
                     }
@@ -117,6 +117,7 @@ namespace RensaVio.Utils
                     // font.
                     if (pfc.Families.Length > 0 && pfc.Families.Length > index)
                     {
+                        rfont.Dispose();
                         rfont = new Font(pfc.Families[index], size, style, unit);
                     }
                 }

@@ -31,10 +31,10 @@ namespace RensaVio.Utils
         /// </summary>
         public static void DrawStringInRectangle(string text, System.Drawing.Brush brush, System.Drawing.Pen pen, System.Drawing.Font font, System.Drawing.FontStyle style, float size, Rectangle XXX, Graphics graphics)
         {
+            System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
+            System.Drawing.StringFormat StrFormat = new System.Drawing.StringFormat();
             try
             {
-                System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
-                System.Drawing.StringFormat StrFormat = new System.Drawing.StringFormat();
                 StrFormat.Alignment = System.Drawing.StringAlignment.Center;
                 StrFormat.LineAlignment = System.Drawing.StringAlignment.Center;
                 // FontStyle is passed as its int value, the form AddString expects. Only the
@@ -52,7 +52,7 @@ namespace RensaVio.Utils
 
                 // The matrix maps the path's own bounds onto XXX's top-left, top-right and
                 // bottom-left corners. It replaces any existing transform on graphics, and
-                // ResetTransform below leaves identity, not the caller's previous transform.
+                // ResetTransform in finally leaves identity, not the caller's previous transform.
                 graphics.Transform = new System.Drawing.Drawing2D.Matrix(pathBounds, destPoints);
                 if (null != pen)
                 {
@@ -65,19 +65,23 @@ namespace RensaVio.Utils
                 {
                     graphics.FillPath(brush, path);
                 }
-
+            }
+            catch (Exception ex)
+            {
+                Notifier.DebugError(ex);
+            }
+            finally
+            {
                 graphics.ResetTransform();
                 path.Dispose();
                 StrFormat.Dispose();
-            }
-            catch (Exception)
-            {
             }
         }
 
         public static void DrawStringInRectangle(string text, System.Drawing.Color color, System.Drawing.Font font, System.Drawing.FontStyle style, float size, Rectangle XXX, Graphics graphics)
         {
-            DrawStringInRectangle(text, new System.Drawing.SolidBrush(color), null, font, style, size, XXX, graphics);
+            using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(color))
+                DrawStringInRectangle(text, brush, null, font, style, size, XXX, graphics);
         }
 
         //通过百分比获取颜色之间的过渡色
@@ -155,7 +159,8 @@ namespace RensaVio.Utils
             }
 
             /// <summary>
-            /// Widths below 1 are raised to 1. Each Pen property read returns a new Pen.
+            /// Widths below 1 are raised to 1. Each Pen property read returns a new Pen, which the
+            /// reader disposes.
             /// </summary>
             public BordersAndColors(Borders borders, Color color, float width)
             {
@@ -190,13 +195,16 @@ namespace RensaVio.Utils
         {
             // A radius of zero or less falls back to square corners, so GetPath is never given
             // arcs of that size.
-            if (cornerRadius > 0)
+            using (System.Drawing.SolidBrush fillBrush = new System.Drawing.SolidBrush(fillColor))
             {
-                DrawRoundedRectangle(graphics, bounds, cornerRadius, drawPen, new System.Drawing.SolidBrush(fillColor), corners);
-            }
-            else
-            {
-                DrawRoundedRectangle(graphics, bounds, cornerRadius, drawPen, new System.Drawing.SolidBrush(fillColor), Corners.None);
+                if (cornerRadius > 0)
+                {
+                    DrawRoundedRectangle(graphics, bounds, cornerRadius, drawPen, fillBrush, corners);
+                }
+                else
+                {
+                    DrawRoundedRectangle(graphics, bounds, cornerRadius, drawPen, fillBrush, Corners.None);
+                }
             }
         }
 
@@ -236,31 +244,36 @@ namespace RensaVio.Utils
                     // The shadow outline sits one pixel inside the border, using the same corners
                     // and radius.
                     System.Drawing.Rectangle r2 = System.Drawing.Rectangle.Inflate(bounds, -1, -1);
-                    System.Drawing.Drawing2D.GraphicsPath path2 = GetPath(r2, corners, cornerRadius);
-                    graphics.DrawPath(shadowPen, path2);
+                    using (System.Drawing.Drawing2D.GraphicsPath path2 = GetPath(r2, corners, cornerRadius))
+                        graphics.DrawPath(shadowPen, path2);
                 }
+                path.Dispose();
             }
             else
             {
                 // top
                 if ((borders & Borders.Top) == Borders.Top)
                 {
-                    graphics.DrawLine(BandC.PenTop, new System.Drawing.Point(bounds.Left - 1, bounds.Top - 1), new System.Drawing.Point(bounds.Right, bounds.Top - 1));
+                    using (Pen pen = BandC.PenTop)
+                        graphics.DrawLine(pen, new System.Drawing.Point(bounds.Left - 1, bounds.Top - 1), new System.Drawing.Point(bounds.Right, bounds.Top - 1));
                 }
                 // bottom
                 if ((borders & Borders.Bottom) == Borders.Bottom)
                 {
-                    graphics.DrawLine(BandC.PenBottom, new System.Drawing.Point(bounds.Left - 1, bounds.Bottom), new System.Drawing.Point(bounds.Right, bounds.Bottom));
+                    using (Pen pen = BandC.PenBottom)
+                        graphics.DrawLine(pen, new System.Drawing.Point(bounds.Left - 1, bounds.Bottom), new System.Drawing.Point(bounds.Right, bounds.Bottom));
                 }
                 // left
                 if ((borders & Borders.Left) == Borders.Left)
                 {
-                    graphics.DrawLine(BandC.PenLeft, new System.Drawing.Point(bounds.X - 1, bounds.Top - 1), new System.Drawing.Point(bounds.X - 1, bounds.Bottom));
+                    using (Pen pen = BandC.PenLeft)
+                        graphics.DrawLine(pen, new System.Drawing.Point(bounds.X - 1, bounds.Top - 1), new System.Drawing.Point(bounds.X - 1, bounds.Bottom));
                 }
                 // right
                 if ((borders & Borders.Right) == Borders.Right)
                 {
-                    graphics.DrawLine(BandC.PenRight, new System.Drawing.Point(bounds.Right, bounds.Top - 1), new System.Drawing.Point(bounds.Right, bounds.Bottom));
+                    using (Pen pen = BandC.PenRight)
+                        graphics.DrawLine(pen, new System.Drawing.Point(bounds.Right, bounds.Top - 1), new System.Drawing.Point(bounds.Right, bounds.Bottom));
                 }
             }
         }

@@ -81,7 +81,7 @@ namespace RensaVio.Videos
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            // CCheckBox.OnPaint needs a state image, so the thumb is painted here instead.
+            // The thumb has no state images; it draws its own look instead of CCheckBox's.
             Graphics g = e.Graphics;
             g.SmoothingMode = this.SmoothingMode;
             g.TextRenderingHint = this.TextRenderingHint;
