@@ -241,7 +241,9 @@ namespace RensaVio.Tests
                 c.AddNew();
                 // A break counted off the UI thread is saved once it is added.
                 c.CreateControl();
-                System.Threading.Tasks.Task.Run(() => c.AddNew()).Wait();
+                var worker = new System.Threading.Thread(c.AddNew);
+                worker.Start();
+                worker.Join();
                 Pump();
                 using (var again = new Chart())
                 {
