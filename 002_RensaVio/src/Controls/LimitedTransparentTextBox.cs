@@ -122,7 +122,7 @@ namespace RensaVio.Controls
                         long.TryParse(Text, out num2);
                         if (num2 < MinNumber)
                         {
-                            // The inner call has checked the raised text and moved focus on.
+                            // The inner call has run every check on the raised text.
                             Text = MinNumber.ToString();
                             return;
                         }
@@ -138,7 +138,7 @@ namespace RensaVio.Controls
                         }
                         else if (Text.Length == 1)
                         {
-                            // The inner call has checked the padded text and moved focus on.
+                            // The inner call has run every check on the padded text.
                             Text = "0" + Text;
                             return;
                         }
