@@ -8,7 +8,7 @@ namespace RCL
         RSACryptoServiceProvider RSA;
 
         // Ciphertext held in a string: ISO-8859-1 maps each byte to one char and back unchanged.
-        internal static readonly Encoding CipherText = Encoding.GetEncoding(28591);
+        internal static readonly Encoding CipherTextEncoding = Encoding.GetEncoding(28591);
 
         public string CPubK { get; private set; }
         public string CPK { get; private set; }
@@ -54,7 +54,7 @@ namespace RCL
         {
             try
             {
-                return CipherText.GetString(RSA.Encrypt(Encoding.UTF8.GetBytes(data), DoOAEPPadding));
+                return CipherTextEncoding.GetString(RSA.Encrypt(Encoding.UTF8.GetBytes(data), DoOAEPPadding));
             }
             catch { }
             return null;
@@ -64,7 +64,7 @@ namespace RCL
         {
             try
             {
-                return RSA.Decrypt(CipherText.GetBytes(data), DoOAEPPadding);
+                return RSA.Decrypt(CipherTextEncoding.GetBytes(data), DoOAEPPadding);
             }
             catch { }
             return null;
@@ -74,7 +74,7 @@ namespace RCL
         {
             try
             {
-                return Encoding.UTF8.GetString(RSA.Decrypt(CipherText.GetBytes(data), DoOAEPPadding));
+                return Encoding.UTF8.GetString(RSA.Decrypt(CipherTextEncoding.GetBytes(data), DoOAEPPadding));
             }
             catch { }
             return null;

@@ -39,7 +39,7 @@ namespace RCL
                 do
                 {
                     numberOfBytesRead = netStream.Read(readBuffer, 0, readBuffer.Length);
-                    data.AppendFormat("{0}", RCrypto.CipherText.GetString(readBuffer, 0, numberOfBytesRead));
+                    data.AppendFormat("{0}", RCrypto.CipherTextEncoding.GetString(readBuffer, 0, numberOfBytesRead));
                 }
                 while (netStream.DataAvailable);
             }
