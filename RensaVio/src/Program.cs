@@ -33,12 +33,12 @@ namespace RensaVio
         {
             try
             {
-                bool consoleLaunched;
+                bool createdNew;
                 // Only the process that creates the named mutex gets true here. A second launch
                 // shows a warning and exits.
-                mutexMain = new Mutex(true, "ZENVATRORensaVio2013", out consoleLaunched);
+                mutexMain = new Mutex(true, "ZENVATRORensaVio2013", out createdNew);
 
-                if (!consoleLaunched)
+                if (!createdNew)
                 {
                     Notifier.Warning("The application is already running.");
                     return;

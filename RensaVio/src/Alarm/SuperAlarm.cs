@@ -16,11 +16,11 @@ namespace RensaVio.Alarm
         private AlarmData current;
         public List<AlarmData> Alarms { get; private set; }
         private Timer timer = new Timer();
-        Timer timer2 = new Timer();
+        Timer resumeTimer = new Timer();
         public SuperAlarm()
         {
-            timer2.Interval = 1000;
-            timer2.Tick += Tick2;
+            resumeTimer.Interval = 1000;
+            resumeTimer.Tick += ResumeTick;
             timer.Interval = 1000;
             timer.Tick += Tick;
             timer.Start();
@@ -30,12 +30,12 @@ namespace RensaVio.Alarm
         /// Runs only after an alarm fired. The main timer stays stopped until CanContinue is set,
         /// then the next due alarm is chosen and polling resumes.
         /// </summary>
-        void Tick2(object sender, EventArgs e)
+        void ResumeTick(object sender, EventArgs e)
         {
             if (CanContinue)
             {
                 CanContinue = false;
-                timer2.Stop();
+                resumeTimer.Stop();
                 current = GetNewCurrent();
                 timer.Start();
             }
@@ -71,7 +71,7 @@ namespace RensaVio.Alarm
             }
 
             // Builds an alarm for the present minute to compare against current.
-            AlarmData alarm = XGetNewCurrent();
+            AlarmData alarm = AlarmForNow();
             if (current.Equals(alarm))
             {
                 // Stops polling before raising the event. Afterwards GetNewCurrent picks only
@@ -80,7 +80,7 @@ namespace RensaVio.Alarm
                 timer.Stop();
                 OnAlarmActivated(new AlarmContainerItem.AlarmEventArgs(current));
                 current = null;
-                timer2.Start();
+                resumeTimer.Start();
             }
             else
             {
@@ -99,20 +99,19 @@ namespace RensaVio.Alarm
         {
             current = null;
         }
-        AlarmData XGetNewCurrent()
+        AlarmData AlarmForNow()
         {
             DateTime time = DateTime.Now;
             // A fixed en-US culture keeps "tt" as AM/PM and "hh" as 01-12 whatever the machine
             // culture is. For example, 3:07 PM gives "PM" and 3.
             string tt = time.ToString("tt", new CultureInfo("en-US")).ToLower();
             int hour = int.Parse(time.ToString("hh", new CultureInfo("en-US")));
-            bool tt2 = true;
+            bool isAM = true;
             if (tt != "am")
             {
-                tt2 = false;
+                isAM = false;
             }
-            AlarmData alarm = new AlarmData(hour, time.Minute, tt2, Conv(time.DayOfWeek), new VideoData2());
-            return alarm;
+            return new AlarmData(hour, time.Minute, isAM, Conv(time.DayOfWeek), new VideoData2());
         }
         DaysOfWeek Conv(DayOfWeek day)
         {
@@ -152,13 +151,13 @@ namespace RensaVio.Alarm
                 {
                     string tt = time.ToString("tt", new CultureInfo("en-US"));
 
-                    bool tt2 = true;
+                    bool isAM = true;
                     if (tt.ToLower() == "pm")
                     {
-                        tt2 = false;
+                        isAM = false;
                     }
 
-                    int hour = AlarmData.ToUniversalHours(int.Parse(time.ToString("hh", new CultureInfo("en-US"))), tt2);
+                    int hour = AlarmData.ToUniversalHours(int.Parse(time.ToString("hh", new CultureInfo("en-US"))), isAM);
                     int alarmHour = AlarmData.ToUniversalHours(alarm.Hour, alarm.IsAM);
                     if (alarmHour > hour)
                     {

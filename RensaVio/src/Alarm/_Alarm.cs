@@ -10,7 +10,7 @@ namespace RensaVio.Alarm
         TimeSpan last;
 
         DateTime resumedAt;
-        double ms_paused;
+        double ms_run;
 
         public TimeSpan RemainingTime
         {
@@ -70,12 +70,12 @@ namespace RensaVio.Alarm
                     if (IsPaused == false)
                     {
                         rt = alarmAt - DateTime.Now;
-                        ms = ms_paused + last.TotalMilliseconds;
+                        ms = ms_run + last.TotalMilliseconds;
                     }
                     else
                     {
                         rt = last;
-                        ms = ms_paused + last.TotalMilliseconds;
+                        ms = ms_run + last.TotalMilliseconds;
                     }
                 }
                 catch (Exception)
@@ -106,11 +106,11 @@ namespace RensaVio.Alarm
 
                 if (IsPaused == false)
                 {
-                    ms = ms_paused + last.TotalMilliseconds;
+                    ms = ms_run + last.TotalMilliseconds;
                 }
                 else
                 {
-                    ms = ms_paused + last.TotalMilliseconds;
+                    ms = ms_run + last.TotalMilliseconds;
                 }
 
                 if (ms > 0)
@@ -134,7 +134,7 @@ namespace RensaVio.Alarm
         {
             IsPaused = false;
             IsActive = false;
-            ms_paused = 0;
+            ms_run = 0;
 
             StartedAt = DateTime.Now;
             resumedAt = StartedAt;
@@ -185,16 +185,16 @@ namespace RensaVio.Alarm
             {
                 timer.Enabled = false;
                 last = AlarmAt - DateTime.Now;
-                // Adds the running stretch since the last start or resume, so ms_paused + last
+                // Adds the running stretch since the last start or resume, so ms_run + last
                 // always equals the full duration. For example, 4 min run then paused on a 10 min
                 // alarm gives 240000 + 360000 = 600000 ms, and 360000 ms left shows 40%.
-                ms_paused += (DateTime.Now - resumedAt).TotalMilliseconds;
+                ms_run += (DateTime.Now - resumedAt).TotalMilliseconds;
                 IsPaused = true;
             }
         }
         public virtual void Stop()
         {
-            ms_paused = 0;
+            ms_run = 0;
             IsActive = false;
             IsPaused = false;
             timer.Stop();
@@ -212,10 +212,10 @@ namespace RensaVio.Alarm
         {
             Stop();
             // Copy to a temporary variable to be thread-safe.
-            EventHandler<EventArgs> OnAlar = AlarmActivated;
-            if (OnAlar != null)
+            EventHandler<EventArgs> handler = AlarmActivated;
+            if (handler != null)
             {
-                OnAlar(this, e);
+                handler(this, e);
             }
         }
 
