@@ -335,37 +335,37 @@ namespace RensaVio
 
             // With no image for the current mode the image area is empty and the caption still drawn.
             Size imageSize = paintImage != null ? paintImage.Size : Size.Empty;
-            Rectangle rada = new Rectangle(0, 0, imageSize.Width, imageSize.Height);
+            Rectangle imageRect = new Rectangle(0, 0, imageSize.Width, imageSize.Height);
             SizeF textSize = e.Graphics.MeasureString(this.caption, this.Font);
             // This is the default layout, also used for alignments not handled below: image at the
             // top-left and caption starting right after it. The cast truncates before the integer
             // halving, so height 37 and text height 15.6 give (int)21.4 / 2 + 1 = 10 + 1 = 11.
-            PointF pntset = new PointF(rada.Width, (int)(this.ClientRectangle.Height - textSize.Height) / 2 + this.textOffsetY);
+            PointF pntset = new PointF(imageRect.Width, (int)(this.ClientRectangle.Height - textSize.Height) / 2 + this.textOffsetY);
             switch (this.checkBoxAlignment)
             {
                 case ContentAlignment.TopLeft:
-                    rada = new Rectangle(0, 0, imageSize.Width, imageSize.Height);
-                    pntset = new PointF(rada.Width, (int)(this.ClientRectangle.Height - textSize.Height) / 2 + this.textOffsetY);
+                    imageRect = new Rectangle(0, 0, imageSize.Width, imageSize.Height);
+                    pntset = new PointF(imageRect.Width, (int)(this.ClientRectangle.Height - textSize.Height) / 2 + this.textOffsetY);
                     break;
                 case ContentAlignment.MiddleLeft:
-                    rada = new Rectangle(0, (this.ClientRectangle.Height - imageSize.Height) / 2,
+                    imageRect = new Rectangle(0, (this.ClientRectangle.Height - imageSize.Height) / 2,
                                                     imageSize.Width, imageSize.Height);
-                    pntset = new PointF(rada.Width, (int)(this.ClientRectangle.Height - textSize.Height) / 2 + this.textOffsetY);
+                    pntset = new PointF(imageRect.Width, (int)(this.ClientRectangle.Height - textSize.Height) / 2 + this.textOffsetY);
                     break;
                 case ContentAlignment.MiddleRight:
                     {
-                        Rectangle mclnyT = this.ClientRectangle;
+                        Rectangle clientRect = this.ClientRectangle;
                         // The image sits one pixel in from the right edge, so width 100 and a
                         // 16-pixel image give x = 83. The caption starts at x = 0.
-                        rada = new Rectangle(mclnyT.Width - imageSize.Width - 1, (this.ClientRectangle.Height - imageSize.Height) / 2,
+                        imageRect = new Rectangle(clientRect.Width - imageSize.Width - 1, (this.ClientRectangle.Height - imageSize.Height) / 2,
                                                         imageSize.Width, imageSize.Height);
                         pntset = new PointF(0, (int)(this.ClientRectangle.Height - textSize.Height) / 2 + this.textOffsetY);
                         break;
                     }
                 case ContentAlignment.TopRight:
                     {
-                        Rectangle mclnyT = this.ClientRectangle;
-                        rada = new Rectangle(mclnyT.Width - imageSize.Width - 1, 0,
+                        Rectangle clientRect = this.ClientRectangle;
+                        imageRect = new Rectangle(clientRect.Width - imageSize.Width - 1, 0,
                                                         imageSize.Width, imageSize.Height);
                         pntset = new PointF(0, (int)(this.ClientRectangle.Height - textSize.Height) / 2 + this.textOffsetY);
                         break;
@@ -374,8 +374,8 @@ namespace RensaVio
                 // the image's width.
                 case ContentAlignment.MiddleCenter:
                     {
-                        Rectangle mclnyT = this.ClientRectangle;
-                        rada = new Rectangle((mclnyT.Width - imageSize.Width) / 2, (this.ClientRectangle.Height - imageSize.Height) / 2,
+                        Rectangle clientRect = this.ClientRectangle;
+                        imageRect = new Rectangle((clientRect.Width - imageSize.Width) / 2, (this.ClientRectangle.Height - imageSize.Height) / 2,
                                                         imageSize.Width, imageSize.Height);
                         break;
                     }
@@ -383,12 +383,12 @@ namespace RensaVio
 
             if (paintImage != null)
             {
-                e.Graphics.DrawImage(paintImage, rada);
+                e.Graphics.DrawImage(paintImage, imageRect);
             }
             else
             {
                 using (SolidBrush backBrush = new SolidBrush(Color.Transparent))
-                    e.Graphics.FillRectangle(backBrush, rada);
+                    e.Graphics.FillRectangle(backBrush, imageRect);
             }
 
             using (SolidBrush textBrush = new SolidBrush(this.ForeColor))
@@ -594,9 +594,9 @@ namespace RensaVio
         {
             // The local copy makes the null check and the call use the same delegate, even if a
             // handler unsubscribes in between.
-            var temp = CheckedChanged;
-            if (temp != null)
-                temp(this, e);
+            var handler = CheckedChanged;
+            if (handler != null)
+                handler(this, e);
         }
         #endregion
 

@@ -66,7 +66,7 @@ namespace RensaVio
 
             // Focus leaving the inner box restores Normal or Over through the same rule as leaving
             // this control.
-            CheckBox.LostFocus += new EventHandler(mpbEdit_LostFocus);
+            CheckBox.LostFocus += new EventHandler(CheckBox_LostFocus);
 
             CheckBox.CheckedChanged += new EventHandler<EventArgs>(XCheckedChanged);
             CheckBox.MouseUp += new MouseEventHandler(_MouseUp);
@@ -333,7 +333,7 @@ namespace RensaVio
         #endregion
 
         #region 功能函数
-        private void mpbEdit_LostFocus(object sender, EventArgs e)
+        private void CheckBox_LostFocus(object sender, EventArgs e)
         {
             _Leave();
         }

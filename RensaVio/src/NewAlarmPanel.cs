@@ -104,9 +104,9 @@ namespace RensaVio
         /// <summary>
         /// A null alarm leaves the controls as they are. SetDays ticks exactly the alarm's days.
         /// </summary>
-        public void Add(AlarmData aci)
+        public void Add(AlarmData alarmData)
         {
-            this.alarm = aci;
+            this.alarm = alarmData;
 
             if (alarm != null)
             {
@@ -181,16 +181,16 @@ namespace RensaVio
         /// </summary>
         private VideoData2 GetVideoData()
         {
-            bool lookingFor = false;
+            bool fallbackTaken = false;
             VideoData2 vdd = new VideoData2();
             foreach (Control c in innerPanel.Controls)
             {
                 if (c is VideoThumb)
                 {
                     VideoThumb vt = (VideoThumb)c;
-                    if (!lookingFor)
+                    if (!fallbackTaken)
                     {
-                        lookingFor = true;
+                        fallbackTaken = true;
                         vdd = VideoData.Convert(vt.KeyVideoName, vt.VideoData);
                     }
                     if (vt.Checked)
