@@ -64,21 +64,21 @@ namespace RensaVio.Controls
             public static ChartData[] Load(string fileName)
             {
                 // Stays null when opening or deserializing fails, and callers get that null back.
-                ChartData[] array = null;
+                ChartData[] loaded = null;
                 try
                 {
                     XmlSerializer xs = new XmlSerializer(typeof(ChartData[]));
 
                     using (FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                     {
-                        array = (ChartData[])xs.Deserialize(fs);
+                        loaded = (ChartData[])xs.Deserialize(fs);
                     }
                 }
                 catch (Exception ex)
                 {
                     Notifier.DebugError(ex);
                 }
-                return array;
+                return loaded;
             }
 
             public override string ToString()
@@ -507,21 +507,21 @@ namespace RensaVio.Controls
 
                 int current = off_l + diff;
 
-                string t1 = "";
-                string t2 = "";
+                string barText = "";
+                string dateText = "";
 
                 for (int i = 0; i < count; i++)
                 {
                     if (start < 0)
                     {
                         val = 0;
-                        t1 = "";
-                        t2 = "";
+                        barText = "";
+                        dateText = "";
                     }
                     else
                     {
-                        t2 = string.Format("{0} / {1}", data[start].Date.Month, data[start].Date.Day);
-                        t1 = data[start].Count.ToString();
+                        dateText = string.Format("{0} / {1}", data[start].Date.Month, data[start].Date.Day);
+                        barText = data[start].Count.ToString();
                         val = data[start].Count;
 
                         if (max <= 0)
@@ -539,36 +539,36 @@ namespace RensaVio.Controls
 
                     #region Draw Text above
 
-                    if (!string.IsNullOrEmpty(t1))
+                    if (!string.IsNullOrEmpty(barText))
                     {
-                        var sT1 = e.Graphics.MeasureString(t1, this.Font_BarText);
+                        var barTextSize = e.Graphics.MeasureString(barText, this.Font_BarText);
 
                         using (SolidBrush barTextBrush = new SolidBrush(Font_BarTextColor))
-                            e.Graphics.DrawString(t1, this.Font_BarText, barTextBrush, new Point(current + (int) ((col - sT1.Width) / 2f), this.ClientRectangle.Height - off_b - h - fheight - fheight2));
+                            e.Graphics.DrawString(barText, this.Font_BarText, barTextBrush, new Point(current + (int) ((col - barTextSize.Width) / 2f), this.ClientRectangle.Height - off_b - h - fheight - fheight2));
                     }
 
                     #endregion
 
 
                     #region Draw x axis text
-                    if (!string.IsNullOrEmpty(t2))
+                    if (!string.IsNullOrEmpty(dateText))
                     {
-                        var sT2 = e.Graphics.MeasureString(t2, this.Font);
+                        var dateTextSize = e.Graphics.MeasureString(dateText, this.Font);
                         using (SolidBrush dateTextBrush = new SolidBrush(this.ForeColor))
-                            e.Graphics.DrawString(t2, this.Font, dateTextBrush, new Point(current + (int) ((col - sT2.Width) / 2f), this.ClientRectangle.Height - fheight2));
+                            e.Graphics.DrawString(dateText, this.Font, dateTextBrush, new Point(current + (int) ((col - dateTextSize.Width) / 2f), this.ClientRectangle.Height - fheight2));
                     }
                     #endregion
 
                     #region Draw Rect
                     // The shadow is filled first, shifted by offShadow, so the bar drawn next
                     // covers all of it except its right and lower edges.
-                    Rectangle r1 = new Rectangle(new Point(current + offShadow.X, this.ClientRectangle.Height - off_b2 - fheight2 - h + offShadow.Y), new Size(col, h));
+                    Rectangle shadowRect = new Rectangle(new Point(current + offShadow.X, this.ClientRectangle.Height - off_b2 - fheight2 - h + offShadow.Y), new Size(col, h));
                     using (SolidBrush shadowBrush = new SolidBrush(BarShadowColor))
-                        e.Graphics.FillRectangle(shadowBrush, r1);
+                        e.Graphics.FillRectangle(shadowBrush, shadowRect);
 
-                    Rectangle r2 = new Rectangle(new Point(current, this.ClientRectangle.Height - off_b2 - fheight2 - h + 1), new Size(col, h));
+                    Rectangle barRect = new Rectangle(new Point(current, this.ClientRectangle.Height - off_b2 - fheight2 - h + 1), new Size(col, h));
                     using (SolidBrush barBrush = new SolidBrush(BarColor))
-                        e.Graphics.FillRectangle(barBrush, r2);
+                        e.Graphics.FillRectangle(barBrush, barRect);
                     #endregion
 
                     #region Lines

@@ -61,9 +61,9 @@ namespace RensaVio.Controls
                 // minimum of 3 and a maximum of 5.
                 if (maxNumber < minNumber)
                 {
-                    long num = minNumber;
+                    long oldMinNumber = minNumber;
                     minNumber = maxNumber;
-                    maxNumber = num;
+                    maxNumber = oldMinNumber;
                 }
 
                 // Clearing and then restoring the text makes the current value pass the new
@@ -106,11 +106,11 @@ namespace RensaVio.Controls
 
                     if (UseMaxNumber)
                     {
-                        long num = 0L;
+                        long number = 0L;
                         // Text that fails to parse counts as 0. With UseMinNumber and MinNumber 1,
                         // clearing the box therefore yields "1".
-                        long.TryParse(Text, out num);
-                        if (num > MaxNumber)
+                        long.TryParse(Text, out number);
+                        if (number > MaxNumber)
                         {
                             Text = MaxNumber.ToString();
                         }
@@ -118,9 +118,9 @@ namespace RensaVio.Controls
 
                     if (UseMinNumber)
                     {
-                        long num2 = 0L;
-                        long.TryParse(Text, out num2);
-                        if (num2 < MinNumber)
+                        long number = 0L;
+                        long.TryParse(Text, out number);
+                        if (number < MinNumber)
                         {
                             // The inner call has run every check on the raised text.
                             Text = MinNumber.ToString();
@@ -146,8 +146,7 @@ namespace RensaVio.Controls
 
                     if (GoNextIfMaxSymbolsReached)
                     {
-                        bool flag = Text.Length >= MaxSymbols;
-                        if (flag)
+                        if (Text.Length >= MaxSymbols)
                         {
                             SendKeys.Send("{TAB}");
                         }
@@ -175,8 +174,7 @@ namespace RensaVio.Controls
             }
 
             // The double-quote key is refused outright. Pasting strips quotes as well.
-            bool flag = e.KeyData == Keys.OemQuotes || e.KeyCode == Keys.OemQuotes || e.KeyValue == 34 || e.KeyValue == 34;
-            if (flag)
+            if (e.KeyData == Keys.OemQuotes || e.KeyCode == Keys.OemQuotes || e.KeyValue == 34 || e.KeyValue == 34)
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
@@ -194,11 +192,10 @@ namespace RensaVio.Controls
                     e.Handled = true;
                     SuspendLayout();
                     int selectionStart = SelectionStart;
-                    string str = Text.Substring(selectionStart + SelectionLength);
+                    string back = Text.Substring(selectionStart + SelectionLength);
                     string front = Text.Substring(0, selectionStart);
-                    string text = front + ((string)Clipboard.GetData("Text")).Replace("\"", "") + str;
-                    Text = text;
-                    SelectionStart = Text.Length - str.Length;
+                    Text = front + ((string)Clipboard.GetData("Text")).Replace("\"", "") + back;
+                    SelectionStart = Text.Length - back.Length;
                     ResumeLayout();
                     return;
                 }
@@ -220,8 +217,7 @@ namespace RensaVio.Controls
             }
 
             // In digital mode only digits and control characters such as Backspace get through.
-            bool flag = IsDigital && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar);
-            if (flag)
+            if (IsDigital && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
             {
                 e.Handled = true;
                 base.OnKeyPress(e);
@@ -231,21 +227,17 @@ namespace RensaVio.Controls
                 // In a full box with no selection, a keystroke overwrites the character at the
                 // caret, and a keystroke at the very end is refused. With a selection, the
                 // keystroke replaces the selection.
-                bool flag2 = !char.IsControl(e.KeyChar) && UseMaxSymbols && Text.Length == MaxSymbols;
-                if (flag2)
+                if (!char.IsControl(e.KeyChar) && UseMaxSymbols && Text.Length == MaxSymbols)
                 {
-                    bool flag3 = SelectionLength == 0;
-                    if (flag3)
+                    if (SelectionLength == 0)
                     {
-                        bool flag4 = SelectionStart < MaxSymbols;
-                        if (flag4)
+                        if (SelectionStart < MaxSymbols)
                         {
                             donotadd = true;
                             // Setting Text moves the caret to the start, so it is put back after
                             // the typed character.
                             int caret = SelectionStart;
-                            bool flag5 = SelectionStart == 0;
-                            if (flag5)
+                            if (SelectionStart == 0)
                             {
                                 Text = e.KeyChar.ToString() + Text.Substring(SelectionStart + 1);
                             }
@@ -268,8 +260,7 @@ namespace RensaVio.Controls
                     else
                     {
                         int caret = SelectionStart;
-                        bool flag6 = SelectionStart == 0;
-                        if (flag6)
+                        if (SelectionStart == 0)
                         {
                             Text = e.KeyChar.ToString() + Text.Substring(SelectionStart + SelectionLength);
                         }
