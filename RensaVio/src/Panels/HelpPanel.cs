@@ -203,10 +203,7 @@ namespace RensaVio.Panels
 				90,
 				10
 			};
-			SuperButton contactButton = this.bContact;
-			float[] array = new float[2];
-			array[1] = 1f;
-			contactButton.ColorPositionArray = array;
+			this.bContact.ColorPositionArray = new float[] { 0f, 1f };
 			this.bContact.CornerRadius = 17;
 			this.bContact.DisableAnotherWhenClicked = true;
 			this.bContact.DoNotUseBackColors = false;

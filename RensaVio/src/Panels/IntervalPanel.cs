@@ -163,7 +163,7 @@ namespace RensaVio.Panels
 			this.BeginInvoke((MethodInvoker)( () =>
 			{
 				IntervalActive = true;
-				int i = 2;
+				int minutes = 2;
 
 				sbStart.Visible = false;
 				sbStop.Visible = true;
@@ -183,9 +183,9 @@ namespace RensaVio.Panels
 				// The custom box's Tag is replaced just above with the up-down caption, so all
 				// four boxes parse the same way; the up-down is limited to 1–60 by its designer
 				// settings.
-				int.TryParse(currentIntervalCB.Tag.ToString(), out i);
+				int.TryParse(currentIntervalCB.Tag.ToString(), out minutes);
 
-				Alarm.Interval = i;
+				Alarm.Interval = minutes;
 				Alarm.Start();
 
 				UpdCirc();
@@ -379,7 +379,7 @@ namespace RensaVio.Panels
 		{
 			if (intervalCheckBox1.ClientRectangle.Contains(e.Location))
 			{
-				Int1(intervalCheckBox1);
+				SelectIntervalBox(intervalCheckBox1);
 			}
 		}
 
@@ -387,7 +387,7 @@ namespace RensaVio.Panels
 		{
 			if (intervalCheckBox2.ClientRectangle.Contains(e.Location))
 			{
-				Int1(intervalCheckBox2);
+				SelectIntervalBox(intervalCheckBox2);
 			}
 		}
 
@@ -395,7 +395,7 @@ namespace RensaVio.Panels
 		{
 			if (intervalCheckBox3.ClientRectangle.Contains(e.Location))
 			{
-				Int1(intervalCheckBox3);
+				SelectIntervalBox(intervalCheckBox3);
 			}
 		}
 
@@ -409,41 +409,40 @@ namespace RensaVio.Panels
 
 		public void SetInterval(int index)
 		{
-			var c = index;
-			switch (c)
+			switch (index)
 			{
 				case 1:
 					{
 						intervalCheckBox1.Checked = true;
-						Int1(intervalCheckBox1);
+						SelectIntervalBox(intervalCheckBox1);
 						break;
 					}
 
 				case 2:
 					{
 						intervalCheckBox2.Checked = true;
-						Int1(intervalCheckBox2);
+						SelectIntervalBox(intervalCheckBox2);
 						break;
 					}
 				case 3:
 					{
 						intervalCheckBox3.Checked = true;
-						Int1(intervalCheckBox3);
+						SelectIntervalBox(intervalCheckBox3);
 						break;
 					}
 				case 4:
 					{
-						// Goes through Int1 rather than Custom, so the minutes editor stays
+						// Goes through SelectIntervalBox rather than Custom, so the minutes editor stays
 						// hidden.
 						intervalCheckBox4.Checked = true;
-						Int1(intervalCheckBox4);
+						SelectIntervalBox(intervalCheckBox4);
 						break;
 					}
 				default: break;
 			}
 		}
 
-		private void Int1(IntervalCheckBox cb)
+		private void SelectIntervalBox(IntervalCheckBox cb)
 		{
 			cudMinutes.Visible = false;
 			lbMinutes.Visible = false;
