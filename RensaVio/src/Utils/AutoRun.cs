@@ -294,10 +294,10 @@ namespace RensaVio.Utils
         }
 
         /// <summary>
-        /// Adds (b true) or removes (b false) a Run value named programName. Writing under
+        /// Adds (enable true) or removes (enable false) a Run value named programName. Writing under
         /// HKEY_LOCAL_MACHINE usually needs elevation; a refused open is logged here.
         /// </summary>
-        public static void SetAutoRun(string programName, string programExePath, bool b, bool toHKLM)
+        public static void SetAutoRun(string programName, string programExePath, bool enable, bool toHKLM)
         {
             try
             {
@@ -313,7 +313,7 @@ namespace RensaVio.Utils
 
                 if (rk != null)
                 {
-                    if (b)
+                    if (enable)
                     {
                         rk.SetValue(programName, programExePath);
                     }
@@ -332,10 +332,10 @@ namespace RensaVio.Utils
             }
         }
 
-        public static void SetAutoRunForCurrentProgram(bool b)
+        public static void SetAutoRunForCurrentProgram(bool enable)
         {
             // Always uses the per-user Run key, with the running exe's full path as the value.
-            SetAutoRun(Application.ProductName, Application.ExecutablePath, b, false);
+            SetAutoRun(Application.ProductName, Application.ExecutablePath, enable, false);
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace RensaVio.Utils
         /// Install_Path&gt;\programName, so programName is both the Run value name and the exe file
         /// name. Without Install_Path the running exe's directory is used.
         /// </summary>
-        public static void SetShortAutoRun(string setupName, string programName, string shortPath, bool b, bool toHKLM)
+        public static void SetShortAutoRun(string setupName, string programName, string shortPath, bool enable, bool toHKLM)
         {
             try
             {
@@ -381,7 +381,7 @@ namespace RensaVio.Utils
 
                 if (!string.IsNullOrEmpty(path))
                 {
-                    SetAutoRun(programName, path + "\\" + programName, b, toHKLM);
+                    SetAutoRun(programName, path + "\\" + programName, enable, toHKLM);
                 }
             }
             catch (Exception ex)
@@ -424,20 +424,20 @@ namespace RensaVio.Utils
                     {
                         try
                         {
-                            string ss = rk.GetValue(key).ToString();
+                            string exePath = rk.GetValue(key).ToString();
                             // A quoted path may be followed by arguments; the file is the quoted part.
-                            if (ss.StartsWith("\"") && ss.IndexOf('"', 1) > 0)
+                            if (exePath.StartsWith("\"") && exePath.IndexOf('"', 1) > 0)
                             {
-                                ss = ss.Substring(1, ss.IndexOf('"', 1) - 1);
+                                exePath = exePath.Substring(1, exePath.IndexOf('"', 1) - 1);
                             }
                             bool fileExisting = true;
-                            if (string.IsNullOrEmpty(ss))
+                            if (string.IsNullOrEmpty(exePath))
                             {
                                 fileExisting = false;
                             }
                             else
                             {
-                                if (!System.IO.File.Exists(ss))
+                                if (!System.IO.File.Exists(exePath))
                                 {
                                     fileExisting = false;
                                 }

@@ -26,10 +26,10 @@ namespace RensaVio.Utils
         }
 
         /// <summary>
-        /// Draws the text as an outline path stretched to fill XXX exactly, without keeping the
-        /// aspect ratio. Because the result is scaled to XXX, size only sets the path's resolution.
+        /// Draws the text as an outline path stretched to fill rect exactly, without keeping the
+        /// aspect ratio. Because the result is scaled to rect, size only sets the path's resolution.
         /// </summary>
-        public static void DrawStringInRectangle(string text, System.Drawing.Brush brush, System.Drawing.Pen pen, System.Drawing.Font font, System.Drawing.FontStyle style, float size, Rectangle XXX, Graphics graphics)
+        public static void DrawStringInRectangle(string text, System.Drawing.Brush brush, System.Drawing.Pen pen, System.Drawing.Font font, System.Drawing.FontStyle style, float size, Rectangle rect, Graphics graphics)
         {
             System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
             System.Drawing.StringFormat StrFormat = new System.Drawing.StringFormat();
@@ -39,18 +39,18 @@ namespace RensaVio.Utils
                 StrFormat.LineAlignment = System.Drawing.StringAlignment.Center;
                 // FontStyle is passed as its int value, the form AddString expects. Only the
                 // font's family is used, not its size or style.
-                path.AddString(text, font.FontFamily, System.Convert.ToInt32(style), size, new Point(XXX.X, XXX.Y), StrFormat);
+                path.AddString(text, font.FontFamily, System.Convert.ToInt32(style), size, new Point(rect.X, rect.Y), StrFormat);
 
                 System.Drawing.RectangleF pathBounds = path.GetBounds();
 
                 System.Drawing.PointF[] destPoints = 
                     {
-                     new System.Drawing.PointF(XXX.X, XXX.Y), 
-                     new System.Drawing.PointF(XXX.Width + XXX.X, XXX.Y), 
-                     new System.Drawing.PointF(XXX.X,XXX.Y + XXX.Height)
+                     new System.Drawing.PointF(rect.X, rect.Y), 
+                     new System.Drawing.PointF(rect.Width + rect.X, rect.Y), 
+                     new System.Drawing.PointF(rect.X,rect.Y + rect.Height)
                     };
 
-                // The matrix maps the path's own bounds onto XXX's top-left, top-right and
+                // The matrix maps the path's own bounds onto rect's top-left, top-right and
                 // bottom-left corners. It replaces any existing transform on graphics, and
                 // ResetTransform in finally leaves identity, not the caller's previous transform.
                 graphics.Transform = new System.Drawing.Drawing2D.Matrix(pathBounds, destPoints);
@@ -78,10 +78,10 @@ namespace RensaVio.Utils
             }
         }
 
-        public static void DrawStringInRectangle(string text, System.Drawing.Color color, System.Drawing.Font font, System.Drawing.FontStyle style, float size, Rectangle XXX, Graphics graphics)
+        public static void DrawStringInRectangle(string text, System.Drawing.Color color, System.Drawing.Font font, System.Drawing.FontStyle style, float size, Rectangle rect, Graphics graphics)
         {
             using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(color))
-                DrawStringInRectangle(text, brush, null, font, style, size, XXX, graphics);
+                DrawStringInRectangle(text, brush, null, font, style, size, rect, graphics);
         }
 
         //通过百分比获取颜色之间的过渡色
